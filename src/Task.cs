@@ -5,7 +5,7 @@ using Framework = Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Details = Microsoft.LightSwitch.Details;
 using Model = LightSwitchApplication;
-using MethodImpl = System.Runtime.CompilerServices.MethodImpl;
+using MethodImpl = System.Runtime.CompilerServices.MethodImplAttribute;
 using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
 using System.ComponentModel;
 using Microsoft.LightSwitch.Framework.Server;
