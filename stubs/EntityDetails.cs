@@ -20,13 +20,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
         internal TEntity entity;
-        internal EntitySet<TEntity> entitySet;
 
         public static void Initialize(TEntity entity)
         {
             TDetails details = new TDetails();
             details.entity = entity;
-            details.entitySet = entity.entitySet;
             entity.Details = details;
         }
 
@@ -88,7 +86,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             get
             {
-                return this.entitySet;
+                return this.entity.entitySet;
             }
         }
 
