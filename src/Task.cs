@@ -200,7 +200,6 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __TaskEntry = new Entry(__Task_CreateNew, __Task_Created, __Task_AllowSaveWithErrors);
-                var @__TaskEntryld0 = Model.Task.DetailsClass.PropertySetProperties.Id;
                 #pragma warning disable 162
             }
             private static Model.Task __Task_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Model.Task> es)
