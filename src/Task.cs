@@ -9,7 +9,6 @@ using MethodImpl = System.Runtime.CompilerServices.MethodImplAttribute;
 using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
 using System.ComponentModel;
 using Microsoft.LightSwitch.Framework.Server;
-using Microsoft.LightSwitch.Server;
 
 
 namespace LightSwitchApplication
@@ -93,8 +92,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                IPersonInfoFactory fac = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<Model.Application, Model.Application.DetailsClass>)LightSwitchApplication.Application.Current).GetPersonInfoFactory();
-                return (Microsoft.LightSwitch.Framework.Server.O365PersonInfo)fac.ResolvePerson( this.TaskUser );
+                return (Microsoft.LightSwitch.Framework.Server.O365PersonInfo)LightSwitchApplication.Application.Current.GetPersonInfoFactory().ResolvePerson( this.TaskUser );
             }
         }
 
@@ -137,8 +135,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                IPersonInfoFactory fac = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<Model.Application, Model.Application.DetailsClass>)LightSwitchApplication.Application.Current).GetPersonInfoFactory();
-                return (Microsoft.LightSwitch.Framework.Server.O365PersonInfo)fac.ResolvePerson( this.CreatedBy );
+                return (Microsoft.LightSwitch.Framework.Server.O365PersonInfo)LightSwitchApplication.Application.Current.GetPersonInfoFactory().ResolvePerson( this.CreatedBy );
             }
         }
 
@@ -164,8 +161,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                IPersonInfoFactory fac = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<Model.Application, Model.Application.DetailsClass>)LightSwitchApplication.Application.Current).GetPersonInfoFactory();
-                return (Microsoft.LightSwitch.Framework.Server.O365PersonInfo)fac.ResolvePerson( this.ModifiedBy );
+                return (Microsoft.LightSwitch.Framework.Server.O365PersonInfo)LightSwitchApplication.Application.Current.GetPersonInfoFactory().ResolvePerson( this.ModifiedBy );
             }
         }
 
